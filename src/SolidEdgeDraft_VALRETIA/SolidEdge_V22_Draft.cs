@@ -7,6 +7,17 @@ namespace SolidEdgeDraft_VALRETIA {
     
     
     /// <summary>
+    /// DrawingView Interface
+    /// </summary>
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.GuidAttribute("3ABB9508-A28C-4DFC-994E-999A906E3C67")]
+    public interface DrawingView {
+    }
+    
+
+    /// <summary>
     /// DrawingViews Interface
     /// </summary>
     [System.Runtime.InteropServices.TypeIdentifierAttribute()]

@@ -114,6 +114,17 @@ namespace SolidEdgeFrameworkSupport_VALRETIA {
     
 
     /// <summary>
+    /// TextBox Interface
+    /// </summary>
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.GuidAttribute("9D686AD1-3A5B-4EC7-B272-110B9B2749AA")]
+    public interface TextBox {
+    }
+    
+
+    /// <summary>
     /// TextBoxes Interface
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
